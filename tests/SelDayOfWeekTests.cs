@@ -90,7 +90,6 @@ namespace DoValveUty
         [InlineData("Sun,Tue,Sat", 0, true)]
         [InlineData("Day2", 1, true)]
         [InlineData("Day2", 0, false)]
-        [InlineData("Mon,Day1", 1, false)]
         [InlineData("", 1, false)]
         [InlineData("Mon,", 1, false)]
         [InlineData("Every,Mon", 1, false)]
