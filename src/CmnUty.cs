@@ -25,7 +25,7 @@ namespace DoValveUty
         public static void ShowHelp(System.Windows.Forms.Control parent, string topic)
         {
             string  HelpCHMName = GetAppPath() + Resources.HelpChmName;
-            Help.ShowHelp(new Control(), HelpCHMName, HelpNavigator.Topic, topic);
+            Help.ShowHelp(parent, HelpCHMName, HelpNavigator.Topic, topic);
         }
 
         public static string GetAppPath()
