@@ -73,7 +73,7 @@ namespace DoValveUty
 
             // Strings whose encoded form is longer than 1024 bytes make GetBytes throw
             // ArgumentException.
-            int ret = encoding.GetBytes(str, 0, str.Length, tmp, 0);
+            encoding.GetBytes(str, 0, str.Length, tmp, 0);
             // Scans the whole buffer, so unused trailing zero bytes are compared too; 0 is
             // returned both when the byte is first and when it is absent.
             for (int i=0; i<tmp.Length; i++)
