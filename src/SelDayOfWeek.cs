@@ -466,10 +466,10 @@ namespace DoValveUty
 
                     for (UInt16 i = 0; i < 7; i++)
                     {
-                        // Precedence makes this (dayOpt1 >> (6 - i)) & 1, so i = 0 (Sunday) reads
-                        // bit 6 (64) and i = 6 (Saturday) reads bit 0 (1). For example, dayOpt1 =
-                        // 65 gives the Sunday and Saturday strings, in that order.
-                        if ((dayOpt1 >> 6 - i & 1) == 1)
+                        // i = 0 (Sunday) reads bit 6 (64) and i = 6 (Saturday) reads bit 0 (1).
+                        // For example, dayOpt1 = 65 gives the Sunday and Saturday strings, in that
+                        // order.
+                        if (((dayOpt1 >> (6 - i)) & 1) == 1)
                         {
                             str += dayOfWeekStr[i];
                             str += DayOfWeekSep;
